@@ -70,17 +70,13 @@ namespace Setup
 
                 FlowLayoutPanel panel = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 40, FlowDirection = FlowDirection.RightToLeft, Padding = new Padding(5) };
                 form.Controls.Add(panel);
-                foreach (DialogResult result in GetResults(buttons))
+                // 右から左へ並べるので、最後のボタンから追加する
+                DialogResult[] results = GetResults(buttons);
+                for (int i = results.Length - 1; i >= 0; i--)
                 {
-                    Button button = new Button { Text = GetButtonText(result), DialogResult = result, Width = 90 };
-                    // RightToLeft なので、先頭のボタンが左端に来るよう追加の順を逆にする
+                    Button button = new Button { Text = GetButtonText(results[i]), DialogResult = results[i], Width = 90 };
                     panel.Controls.Add(button);
-                    panel.Controls.SetChildIndex(button, 0);
-                    if (form.AcceptButton == null)
-                    {
-                        form.AcceptButton = button;
-                    }
-                    form.CancelButton = button;
+                    form.AcceptButton = button;
                 }
                 return form.ShowDialog();
             }

@@ -17,15 +17,15 @@ public static class Constants
     /// Relative to the setup program's working directory. Each folder is copied with its subfolders
     /// to the same relative place under the install folder.
     /// </summary>
-    public const string JA_DIRECTORY_PATH = "Resources\\ja\\";
-    public const string EN_DIRECTORY_PATH = "Resources\\en\\";
-    public const string FR_DIRECTORY_PATH = "Resources\\fr\\";
-    public const string IT_DIRECTORY_PATH = "Resources\\it\\";
-    public const string DE_DIRECTORY_PATH = "Resources\\de\\";
-    public const string ES_DIRECTORY_PATH = "Resources\\es\\";
-    public const string TW_DIRECTORY_PATH = "Resources\\tw\\";
-    public const string CN_DIRECTORY_PATH = "Resources\\cn\\";
-    public const string KO_DIRECTORY_PATH = "Resources\\ko\\";
+    public const string JA_DIRECTORY_PATH = ".\\Resources\\ja\\";
+    public const string EN_DIRECTORY_PATH = ".\\Resources\\en\\";
+    public const string FR_DIRECTORY_PATH = ".\\Resources\\fr\\";
+    public const string IT_DIRECTORY_PATH = ".\\Resources\\it\\";
+    public const string DE_DIRECTORY_PATH = ".\\Resources\\de\\";
+    public const string ES_DIRECTORY_PATH = ".\\Resources\\es\\";
+    public const string TW_DIRECTORY_PATH = ".\\Resources\\tw\\";
+    public const string CN_DIRECTORY_PATH = ".\\Resources\\cn\\";
+    public const string KO_DIRECTORY_PATH = ".\\Resources\\ko\\";
 
     /// <summary>
     /// 言語

@@ -84,10 +84,10 @@ namespace Setup
                 DirectoryCopy(Constants.KO_DIRECTORY_PATH, path + @"\Resources\ko\");
 
                 //MediaLibrarianファイルのコピー
-                System.IO.File.Copy(@"Application\MediaLibrarian.exe", path + @"\MediaLibrarian.exe", true);
+                System.IO.File.Copy(@".\Application\MediaLibrarian.exe", path + @"\MediaLibrarian.exe", true);
 
                 //MediaLibrarianアプリケーションのライブラリファイルのコピー
-                System.IO.File.Copy(@"Application\Libraries\Protocol.Cpca.dll", path + @"\Protocol.Cpca.dll", true);
+                System.IO.File.Copy(@".\Application\Libraries\Protocol.Cpca.dll", path + @"\Protocol.Cpca.dll", true);
 
                 //Readmeファイルのコピー
                 System.IO.File.Copy(@"Readme.pdf", path + @"\Readme.pdf", true);
@@ -104,13 +104,13 @@ namespace Setup
                 {
                     // These are copied only when absent, so a file already in this version's
                     // folder is kept even if it differs.
-                    System.IO.File.Copy(@"Application\Libraries\edn.dll", driveRoot + @"\edn.dll", true);
+                    System.IO.File.Copy(@".\Application\Libraries\edn.dll", driveRoot + @"\edn.dll", true);
                 }
 
                 //yzTotClientApi.dllコピー
                 if (!System.IO.File.Exists(driveRoot + @"\yzTotClientApi.dll"))
                 {
-                    System.IO.File.Copy(@"Application\Libraries\yzTotClientApi.dll", driveRoot + @"\yzTotClientApi.dll", true);
+                    System.IO.File.Copy(@".\Application\Libraries\yzTotClientApi.dll", driveRoot + @"\yzTotClientApi.dll", true);
                 }
 
                 //設定ファイルの作成
@@ -221,6 +221,8 @@ namespace Setup
             if (destinationDirectory.Exists == false)
             {
                 destinationDirectory.Create();
+                // Mono keeps the state that Exists read until Refresh, and then cannot set the attributes.
+                destinationDirectory.Refresh();
                 // Attributes are copied only when the directory is newly created. An existing
                 // directory keeps its own attributes.
                 destinationDirectory.Attributes = sourceDirectory.Attributes;

@@ -44,7 +44,6 @@ namespace Setup
         /// <returns>処理結果</returns>
         private bool CheckSettingFileInDirectory(string path)
         {
-            Localize localizeForCheckSetting = new Localize();
             // An existing MediaLibrarian.exe is the only sign of a previous install checked here.
             // Without it the copy goes ahead with no prompt.
             if (System.IO.File.Exists(path + @"\MediaLibrarian.exe"))
@@ -93,7 +92,7 @@ namespace Setup
                 System.IO.File.Copy(@"Readme.pdf", path + @"\Readme.pdf", true);
 
                 //必要ファイルの存在確認（共通アプリケーションデータにフォルダー作成）
-                string driveRoot = System.Environment.GetFolderPath(System.Environment.SpecialFolder.CommonApplicationData) + @"\Selnevel\MediaLibrarian\" + Convert.ToString(Application.ProductVersion);
+                string driveRoot = System.Environment.GetFolderPath(System.Environment.SpecialFolder.CommonApplicationData) + @"\Selnevel\MediaLibrarian\" + Application.ProductVersion;
                 System.IO.DirectoryInfo dirInfo = new System.IO.DirectoryInfo(driveRoot);
                 if (!dirInfo.Exists)
                 {

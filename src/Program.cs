@@ -17,8 +17,7 @@ namespace Setup
             CommonFunctions common = new CommonFunctions();
             // The OS culture picks the string file before any window exists. Values outside the
             // cases below fall back to English.
-            int l = common.GetOsCulture();
-            switch (l)
+            switch (common.GetOsCulture())
             {
                 // Each code here must also be handled in InitLocalize, which otherwise loads
                 // English.

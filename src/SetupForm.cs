@@ -89,7 +89,6 @@ namespace Setup
 
         private void initContName()
         {
-            CommonFunctions common = new CommonFunctions();
             this.Text = localize.localizedString("MCT_COM_MDCONCSU_WT");
             this.Tag = "MCT_COM_MDCONCSU_WT";
         }

@@ -18,14 +18,14 @@ namespace Setup
         /// <summary>
         /// 単位
         /// </summary>
-        bool mmInchID;
+        bool mmInch;
 
 
         /// <summary>
         /// This is static, so every FileCopy instance shares it. It is replaced each time the
         /// overwrite prompt is shown.
         /// </summary>
-        static ButtonTextCustomizableMessageBox msg1;
+        static ButtonTextCustomizableMessageBox messageBox;
 
         /// <summary>
         /// 言語と単位の設定
@@ -35,7 +35,7 @@ namespace Setup
         public FileCopy(int lang, bool mmInch)
         {
             this.languageID = lang;
-            this.mmInchID = mmInch;
+            this.mmInch = mmInch;
         }
         /// <summary>
         /// 既存インストールの上書き確認
@@ -48,10 +48,10 @@ namespace Setup
             // Without it the copy goes ahead with no prompt.
             if (System.IO.File.Exists(path + @"\MediaLibrarian.exe"))
             {
-                CommonFunctions common1 = new CommonFunctions();
-                msg1 = new ButtonTextCustomizableMessageBox(null, null, common1.GetMessageFromMessage_ID("MCT_COM_YES_KT"), common1.GetMessageFromMessage_ID("MCT_COM_NO_KT"));
+                CommonFunctions common = new CommonFunctions();
+                messageBox = new ButtonTextCustomizableMessageBox(null, null, common.GetMessageFromMessage_ID("MCT_COM_YES_KT"), common.GetMessageFromMessage_ID("MCT_COM_NO_KT"));
                 //貴社は既にMediaLibrarianを導入しています。今回同梱したMediaLibrarianで上書きインストールしようとしています。よろしいですか？
-                if (msg1.Show(common1.GetMessageFromMessage_ID("MCT_INS_FILEOVERW_MS"), common1.GetMessageFromMessage_ID("MCT_COM_INF_WT"), MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == System.Windows.Forms.DialogResult.Yes)
+                if (messageBox.Show(common.GetMessageFromMessage_ID("MCT_INS_FILEOVERW_MS"), common.GetMessageFromMessage_ID("MCT_COM_INF_WT"), MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == System.Windows.Forms.DialogResult.Yes)
                 {
                     // Only Yes continues. Any other answer returns false and nothing is copied.
                     return true;
@@ -169,7 +169,7 @@ namespace Setup
             // Example: language 5 and mmInch true give the lines "Language,5" and "InchMm,True".
             System.IO.StreamWriter sw = new System.IO.StreamWriter(filePath, false, Encoding.GetEncoding("utf-8"));
             sw.WriteLine("{0},{1}", "Language", this.languageID);
-            sw.WriteLine("{0},{1}", "InchMm", this.mmInchID);
+            sw.WriteLine("{0},{1}", "InchMm", this.mmInch);
             sw.Close();
         }
         /// <summary>

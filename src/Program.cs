@@ -59,10 +59,10 @@ namespace Setup
             {
                 //.Net Framework v4.6以上がインストールされていないので、MediaLibrarianをインストールすることができない。
                 //インストール終了
-                ButtonTextCustomizableMessageBox msg1 = new ButtonTextCustomizableMessageBox(common.GetMessageFromMessage_ID("MCT_COM_CLOSE_KT"), null, null, null);
+                ButtonTextCustomizableMessageBox messageBox = new ButtonTextCustomizableMessageBox(common.GetMessageFromMessage_ID("MCT_COM_CLOSE_KT"), null, null, null);
                 // On failure only this dialog appears, and Main returns without starting the
                 // wizard.
-                msg1.Show(common.GetMessageFromMessage_ID("MCT_ERR_NETFWV46_MS"), common.GetMessageFromMessage_ID("MCT_COM_MDCONCSU_WT"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                messageBox.Show(common.GetMessageFromMessage_ID("MCT_ERR_NETFWV46_MS"), common.GetMessageFromMessage_ID("MCT_COM_MDCONCSU_WT"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
             else
             {

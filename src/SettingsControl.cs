@@ -161,18 +161,18 @@ namespace Setup
 
             CommonFunctions common = new CommonFunctions();
             // This uses the language the user chose, whereas SetupForm_Load uses the OS culture.
-            Font GetOsFont = common.getFormFont(Control.DefaultFont, LanguageSelectControl.lang);
+            Font formFont = common.getFormFont(Control.DefaultFont, LanguageSelectControl.lang);
 
             // The list is taken before the fonts change. Null entries are skipped below.
-            Control[] GetCtrl = common.GetAllControls(this);
-            this.Font = GetOsFont;
+            Control[] controls = common.GetAllControls(this);
+            this.Font = formFont;
 
             CommonFunctionsDebug debug = new CommonFunctionsDebug();
-            foreach (Control ctr in GetCtrl)
+            foreach (Control ctr in controls)
             {
                 if (ctr != null)
                 {
-                    ctr.Font = GetOsFont;
+                    ctr.Font = formFont;
                     debug.OutputRyouikiListItemData(ctr);
 
                 }

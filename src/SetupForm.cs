@@ -66,20 +66,20 @@ namespace Setup
             CommonFunctions common = new CommonFunctions();
             // The font follows the OS culture. SettingsControl.InitContName later applies the font
             // for the chosen language to its own controls.
-            Font GetOsFont = common.getFormFont(Control.DefaultFont, common.GetOsCulture());
+            Font formFont = common.getFormFont(Control.DefaultFont, common.GetOsCulture());
 
-            Control[] GetCtrl = common.GetAllControls(this);
-            this.Font = GetOsFont;
+            Control[] controls = common.GetAllControls(this);
+            this.Font = formFont;
 
             CommonFunctionsDebug debug = new CommonFunctionsDebug();
             debug.OutputRyouikiListItemName(this);
 
             // Null entries in the list are skipped.
-            foreach (Control ctr in GetCtrl)
+            foreach (Control ctr in controls)
             {
                 if (ctr != null)
                 {
-                    ctr.Font = GetOsFont;
+                    ctr.Font = formFont;
                     debug.OutputRyouikiListItemData(ctr);
 
                 }
